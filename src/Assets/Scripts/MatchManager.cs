@@ -21,7 +21,10 @@ public class MatchManager : NetworkBehaviour
 
         if (matches[matchId].Count >= maxPlayersPerMatch)
         {
-            matchId = "Room_" + (matches.Count + 1);
+            for (int n = matches.Count + 1; matches.ContainsKey(matchId); n++)
+            {
+                matchId = "Room_" + n;
+            }
             matches[matchId] = new List<NetworkConnection>();
         }
 
