@@ -4,5 +4,5 @@ using FishNet.Connection;
 MatchManager manager = new MatchManager();
 for (int i = 0; i < args.Length; i++)
 {
-    manager.RequestJoinMatch(new NetworkConnection { ClientId = i }, args[i]);
+    manager.RequestJoinMatch(args[i], new NetworkConnection { ClientId = i });
 }

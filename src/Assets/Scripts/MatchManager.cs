@@ -11,7 +11,7 @@ public class MatchManager : NetworkBehaviour
     public int maxPlayersPerMatch = 4;
 
     [ServerRpc(RequireOwnership = false)]
-    public void RequestJoinMatch(NetworkConnection conn, string requestedMatchId)
+    public void RequestJoinMatch(string requestedMatchId, NetworkConnection conn = null)
     {
         string matchId = requestedMatchId;
         if (!matches.ContainsKey(matchId))
